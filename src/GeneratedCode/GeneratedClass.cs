@@ -14,7 +14,7 @@ namespace GeneratedCode
             // UniqueCount. If you add or remove an item, update UniqueCount to match. If you add
             // or remove a cell that points into the table, update Count as well, so the stated
             // totals agree with the workbook content.
-            DocumentFormat.OpenXml.Spreadsheet.SharedStringTable sharedStringTable1 = new DocumentFormat.OpenXml.Spreadsheet.SharedStringTable() { Count = (UInt32Value)215U, UniqueCount = (UInt32Value)139U };
+            DocumentFormat.OpenXml.Spreadsheet.SharedStringTable sharedStringTable1 = new DocumentFormat.OpenXml.Spreadsheet.SharedStringTable() { Count = (UInt32Value)141U, UniqueCount = (UInt32Value)139U };
 
             // Position 0 in the table. Because positions follow the append order further down, the
             // label here is the one a cell with value 0 displays.
