@@ -110,7 +110,7 @@ namespace Telsadex.MappingTools.Xlsx
                 columns.Append(column);
                 // ColumnWidths is only appended to and never cleared, so each call adds another
                 // ColumnLength entries.
-                ColumnWidths.Add(column.Width);
+                ColumnWidths.Add(column.Width?.Value ?? 0);
             }
 
             var sheetData = new SheetData();
@@ -129,7 +129,7 @@ namespace Telsadex.MappingTools.Xlsx
                 Header = 0.3D,
                 Footer = 0.3D,
             };
-            var printOptions = new PageSetup() { Orientation = OrientationValues.Portrait, VerticalDpi = (UInt32Value)0U, Id = "rId1" };
+            var printOptions = new PageSetup() { Orientation = OrientationValues.Portrait, VerticalDpi = (UInt32Value)0U };
 
             // These appends follow the worksheet element order the schema requires. The drawing
             // element must come after the page setup.
@@ -333,19 +333,20 @@ namespace Telsadex.MappingTools.Xlsx
                 {
                     colName = cAlphabet[index].ToString();
                 }
-                else if (index < cMaxColumn2)
+                else if (index < cMaxColumn1 + cMaxColumn2)
                 {
-                    var msb = index / cMaxColumn1;
-                    var lsb = index - (msb * cMaxColumn1);
+                    var msb = (index - cMaxColumn1) / cMaxColumn1;
+                    var lsb = index - cMaxColumn1 - (msb * cMaxColumn1);
 
                     colName = cAlphabet[msb].ToString() + cAlphabet[lsb].ToString();
                 }
-                else if (index < cMaxColumn3)
+                else
                 {
-                    var msb = index / cMaxColumn2;
-                    var index2 = index - (msb * cMaxColumn2);
+                    var index1 = index - cMaxColumn1 - cMaxColumn2;
+                    var msb = index1 / cMaxColumn2;
+                    var index2 = index1 - (msb * cMaxColumn2);
                     var lsb = index2 / cMaxColumn1;
-                    var index3 = index - index2 - (lsb * cMaxColumn1);
+                    var index3 = index2 - (lsb * cMaxColumn1);
 
                     colName = cAlphabet[msb].ToString() + cAlphabet[lsb].ToString() + cAlphabet[index3].ToString();
                 }
