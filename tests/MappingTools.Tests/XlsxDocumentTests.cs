@@ -71,6 +71,9 @@ namespace MappingTools.Tests
                 }
                 bitmap.Save(picture, ImageFormat.Png);
             }
+            // A file without an extension is taken as a bitmap rather than refused.
+            var noExtension = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(Path.GetRandomFileName()));
+            File.Copy(picture, noExtension);
 
             var path = TestWorkbook.NewPath();
             TestWorkbook.Write(path, "Pictures", 2, 1, 3, data =>
@@ -79,7 +82,7 @@ namespace MappingTools.Tests
                 data.XWorksheet.GetRow(2, 1, false).Append(data.XWorksheet.GetCell("2", 2, 0));
                 Assert.True(data.XDrawingsPart.AddPicture(picture, 1, 1));
                 Assert.True(data.XDrawingsPart.AddPicture(picture, 1, 1));
-                Assert.True(data.XDrawingsPart.AddPicture(picture, 2, 1));
+                Assert.True(data.XDrawingsPart.AddPicture(noExtension, 2, 1));
             });
 
             using (var document = SpreadsheetDocument.Open(path, false))
@@ -89,10 +92,12 @@ namespace MappingTools.Tests
                 Assert.Equal(3, anchors.Count);
                 Assert.Equal(3, drawingsPart.ImageParts.Count());
 
-                foreach (var anchor in anchors)
+                var contentTypes = new[] { "image/png", "image/png", "image/bmp" };
+                for (int i = 0; i < anchors.Count; i++)
                 {
+                    var anchor = anchors[i];
                     var embed = anchor.Descendants<DocumentFormat.OpenXml.Drawing.Blip>().Single().Embed.Value;
-                    Assert.IsAssignableFrom<ImagePart>(drawingsPart.GetPartById(embed));
+                    Assert.Equal(contentTypes[i], Assert.IsAssignableFrom<ImagePart>(drawingsPart.GetPartById(embed)).ContentType);
 
                     // 600 x 100 pixels fit into 300 x 115 as 300 x 50, at 9525 EMU a pixel.
                     var extents = anchor.GetFirstChild<Picture>().ShapeProperties.Transform2D.Extents;

@@ -149,7 +149,7 @@ namespace Telsadex.MappingTools.Xlsx
                 using (FileStream sr = File.OpenRead(pic))
                     sr.CopyTo(memStream);
                 
-                // An unknown extension falls back to Bmp; it is only stored on PicInfo.
+                // An unknown or missing extension falls back to Bmp; SetPicture adds the image part with it.
                 var imagePartType = GetImagePartType(pic);
 
                 mNumPics++;
@@ -234,8 +234,7 @@ namespace Telsadex.MappingTools.Xlsx
         {
             ImagePartType type = ImagePartType.Bmp;
 
-            // Throws on a path with no extension, because Substring(1) fails on an empty string.
-            var extension = FilePath.GetExtension(imagePath).Substring(1).ToLower();
+            var extension = FilePath.GetExtension(imagePath).TrimStart('.').ToLower();
             switch (extension)
             {
                 case "bmp":
@@ -433,7 +432,7 @@ namespace Telsadex.MappingTools.Xlsx
             twoCellAnchor.Append(clientData);
 
             // add drawings
-            ImagePart imagePart = drawingsPart.AddNewPart<ImagePart>("image/" + "jpeg", "rId" + picInfo.Number);
+            ImagePart imagePart = drawingsPart.AddImagePart(picInfo.ImageType, "rId" + picInfo.Number);
             // The stream was read to its end when it was copied and when it was measured, so it
             // must be rewound before FeedData.
             picInfo.MemStream.Seek(0, SeekOrigin.Begin);
