@@ -148,6 +148,7 @@ namespace Telsadex.MappingTools.Xlsx
                 MemoryStream memStream = new MemoryStream();
                 using (FileStream sr = File.OpenRead(pic))
                     sr.CopyTo(memStream);
+                memStream.Seek(0, SeekOrigin.Begin);
                 
                 // An unknown or missing extension falls back to Bmp; SetPicture adds the image part with it.
                 var imagePartType = GetImagePartType(pic);
@@ -433,8 +434,8 @@ namespace Telsadex.MappingTools.Xlsx
 
             // add drawings
             ImagePart imagePart = drawingsPart.AddImagePart(picInfo.ImageType, "rId" + picInfo.Number);
-            // The stream was read to its end when it was copied and when it was measured, so it
-            // must be rewound before FeedData.
+            // The stream was read to its end when it was measured, so it must be rewound before
+            // FeedData.
             picInfo.MemStream.Seek(0, SeekOrigin.Begin);
             imagePart.FeedData(picInfo.MemStream);
             worksheetDrawing.Append(twoCellAnchor);
