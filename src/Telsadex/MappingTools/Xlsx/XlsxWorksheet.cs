@@ -83,9 +83,9 @@ namespace Telsadex.MappingTools.Xlsx
             worksheet.AddNamespaceDeclaration("mc", "http://schemas.openxmlformats.org/markup-compatibility/2006");
             worksheet.AddNamespaceDeclaration("x14ac", "http://schemas.microsoft.com/office/spreadsheetml/2009/9/ac");
 
-            // Math.Max keeps the column index at 1 or more, so a ColumnLength of 0 or 1 still
+            // Math.Max keeps the column index at 0 or more, so a ColumnLength of 0 still
             // yields a column name.
-            var reference = string.Format(cReference, GetColName(Math.Max(ColumnLength - 1, 1)) + rowIndex);
+            var reference = string.Format(cReference, GetColName(Math.Max(ColumnLength - 1, 0)) + rowIndex);
             var sheetDimension = new SheetDimension() { Reference = reference };
 
             var sheetViews = new SheetViews();
@@ -279,6 +279,7 @@ namespace Telsadex.MappingTools.Xlsx
             double size = double.MinValue;
 
             using (var g = Graphics.FromHwnd(IntPtr.Zero))
+            using (var font = new System.Drawing.Font("Calibri", 11))
             {
                 var col = GetColName(index);
 
@@ -310,7 +311,7 @@ namespace Telsadex.MappingTools.Xlsx
 
                         if (!string.IsNullOrWhiteSpace(value))
                         {
-                            size = Math.Max(g.MeasureString(value, new System.Drawing.Font("Calibri", 11)).Width, size);
+                            size = Math.Max(g.MeasureString(value, font).Width, size);
                         }
                     }
                 }
