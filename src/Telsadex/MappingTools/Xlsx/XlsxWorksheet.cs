@@ -129,7 +129,7 @@ namespace Telsadex.MappingTools.Xlsx
                 Header = 0.3D,
                 Footer = 0.3D,
             };
-            var printOptions = new PageSetup() { Orientation = OrientationValues.Portrait, VerticalDpi = (UInt32Value)0U };
+            var pageSetup = new PageSetup() { Orientation = OrientationValues.Portrait, VerticalDpi = 0U };
 
             // These appends follow the worksheet element order the schema requires. The drawing
             // element must come after the page setup.
@@ -139,7 +139,7 @@ namespace Telsadex.MappingTools.Xlsx
             worksheet.Append(columns);
             worksheet.Append(sheetData);
             worksheet.Append(pageMargins);
-            worksheet.Append(printOptions);
+            worksheet.Append(pageSetup);
 
             if (PictureIndex >= 0)
             {
@@ -174,7 +174,7 @@ namespace Telsadex.MappingTools.Xlsx
             {
                 row = new Row() 
                     {
-                        RowIndex = (UInt32Value)(UInt32)index, 
+                        RowIndex = (UInt32)index, 
                         Spans = new ListValue<StringValue>() { InnerText = "1:" + ColumnLength },
                         DyDescent = 0.25D
                     };
@@ -236,7 +236,7 @@ namespace Telsadex.MappingTools.Xlsx
             // Style 0 is left out of the cell, so it falls back to the default format.
             if (style > 0)
             {
-                cell.StyleIndex = (UInt32Value)style;
+                cell.StyleIndex = style;
             }
 
             cell.Append(new CellValue { Text = value });
@@ -247,7 +247,7 @@ namespace Telsadex.MappingTools.Xlsx
         private Column GetColumn(int index)
         {
             bool picture = PictureIndex == index;
-            UInt32Value uiColIndex = (UInt32Value)(UInt32)(index + 1);
+            UInt32Value uiColIndex = (UInt32)(index + 1);
             var column = new Column() { Min = uiColIndex, Max = uiColIndex, CustomWidth = true };
 
             if (picture)
@@ -296,12 +296,12 @@ namespace Telsadex.MappingTools.Xlsx
                         // cell contains shared string
                         if (cell.DataType != null && cell.DataType == CellValues.SharedString)
                         {
-                            var index2 = -1;
+                            var sharedStringIndex = -1;
 
-                            if (SharedStringTablePart != null && int.TryParse(cell.InnerText, out index2) && (index2 >= 0))
+                            if (SharedStringTablePart != null && int.TryParse(cell.InnerText, out sharedStringIndex) && (sharedStringIndex >= 0))
                             {
                                 // find shared string
-                                value = SharedStringTablePart.SharedStringTable.Elements<SharedStringItem>().ElementAt<SharedStringItem>(index2).Text.Text;
+                                value = SharedStringTablePart.SharedStringTable.Elements<SharedStringItem>().ElementAt<SharedStringItem>(sharedStringIndex).Text.Text;
                             }
                         }
                         else
