@@ -45,7 +45,7 @@ namespace Telsadex.MappingTools.Xlsx
         /// </summary>
         private const long cEmuRowOffset = 190500;
         private const string cOffsetZero = "0";
-        private const string cRowOffset2 = "9525";
+        private const string cLastRowOffset = "9525";
 
         /// <summary>
         /// Pixel box twice the size of cImagehH and cImagehW; the resize code only reads the
@@ -141,13 +141,13 @@ namespace Telsadex.MappingTools.Xlsx
         //-------------------------------------------------
         public bool AddPicture(string pic, int rowIndex, int colIndex)
         {
-            bool flag = false;
+            bool added = false;
 
             if (!string.IsNullOrWhiteSpace(pic) && File.Exists(pic))
             {
                 MemoryStream memStream = new MemoryStream();
-                using (FileStream sr = File.OpenRead(pic))
-                    sr.CopyTo(memStream);
+                using (FileStream fileStream = File.OpenRead(pic))
+                    fileStream.CopyTo(memStream);
                 memStream.Seek(0, SeekOrigin.Begin);
                 
                 // An unknown or missing extension falls back to Bmp; SetPicture adds the image part with it.
@@ -162,10 +162,10 @@ namespace Telsadex.MappingTools.Xlsx
                     Number = mNumPics,
                     ImageType = imagePartType
                 });
-                flag = true;
+                added = true;
             }
 
-            return flag;
+            return added;
         }
 
         // Generate the part content.
@@ -218,10 +218,10 @@ namespace Telsadex.MappingTools.Xlsx
         {
             // Worked example: a picture with RowIndex 3, global count 0 and in-group index 0 gives
             // 0 + 0 + 4 * 190500 = 762000 EMU.
-            long rowIndex = index * cEmuPicHeight;
-            long index2 = count - index;
-            long index1 = (picInfo.RowIndex + 1) - index2;
-            return rowIndex + index2 * cEmuPicHeight + index1 * cEmuRowOffset;
+            long groupOffset = index * cEmuPicHeight;
+            long earlierPictures = count - index;
+            long plainRows = (picInfo.RowIndex + 1) - earlierPictures;
+            return groupOffset + earlierPictures * cEmuPicHeight + plainRows * cEmuRowOffset;
         }
 
         private IGrouping<int, PicInfo>[] GetGroups()
@@ -280,24 +280,22 @@ namespace Telsadex.MappingTools.Xlsx
             }
 
             // build Xml.
-            var anchor0 = "0";
-            var anchor1 = pit.OffsetY.ToString();
+            var fromRowOffset = pit.OffsetY.ToString();
 
             // Must run before reading OffsetY for the end marker, so that marker sits h below the
             // start marker.
             pit.AddOffsetY(h);
 
-            var x14 = w.ToString();
-            var y14 = pit.IsLast ? cRowOffset2 : pit.OffsetY.ToString();
-            var y15 = pit.IsLast ? (picInfo.RowIndex + 1).ToString() : picInfo.RowIndex.ToString();
+            var toRowOffset = pit.IsLast ? cLastRowOffset : pit.OffsetY.ToString();
+            var toRowId = pit.IsLast ? (picInfo.RowIndex + 1).ToString() : picInfo.RowIndex.ToString();
 
             var twoCellAnchor = new TwoCellAnchor();
 
             var fromMarker = new FromMarker();
             var colId7 = new ColumnId { Text = picInfo.ColIndex.ToString() };
-            var colOffset8 = new ColumnOffset { Text = anchor0 };
+            var colOffset8 = new ColumnOffset { Text = cOffsetZero };
             var rowId9 = new RowId { Text = picInfo.RowIndex.ToString() };
-            var rowOffset10 = new RowOffset { Text = anchor1 };
+            var rowOffset10 = new RowOffset { Text = fromRowOffset };
             fromMarker.Append(colId7);
             fromMarker.Append(colOffset8);
             fromMarker.Append(rowId9);
@@ -305,9 +303,9 @@ namespace Telsadex.MappingTools.Xlsx
 
             var toMarker = new ToMarker();
             var colId11 = new ColumnId { Text = picInfo.ColIndex.ToString() };
-            var colOffset12 = new ColumnOffset { Text = x14 };
-            var rowId13 = new RowId { Text = y15 };
-            var rowOffset14 = new RowOffset { Text = y14 };
+            var colOffset12 = new ColumnOffset { Text = w.ToString() };
+            var rowId13 = new RowId { Text = toRowId };
+            var rowOffset14 = new RowOffset { Text = toRowOffset };
             toMarker.Append(colId11);
             toMarker.Append(colOffset12);
             toMarker.Append(rowId13);
@@ -359,7 +357,7 @@ namespace Telsadex.MappingTools.Xlsx
 
             var transform2D = new Transform2D();
             var offset = new Offset { X = x, Y = y };
-            var extents = new Extents { Cx = (Int64Value)w, Cy = (Int64Value)h };
+            var extents = new Extents { Cx = w, Cy = h };
 
             transform2D.Append(offset);
             transform2D.Append(extents);
@@ -453,8 +451,8 @@ namespace Telsadex.MappingTools.Xlsx
             {
                 try
                 {
-                    double factor1 = (double)cImagehW / (double)bm.Width;
-                    factor = Math.Min((double)cImagehH / (double)bm.Height, factor1);
+                    double factor1 = (double)cImagehW / bm.Width;
+                    factor = Math.Min((double)cImagehH / bm.Height, factor1);
                 }
                 catch
                 {
